@@ -690,6 +690,12 @@ namespace PolyType.SourceGenerator
             // same side-effect-free rule, since it can run more than once under a race.
             get => __List_PackSpecOperationType ?? __Init_Singleton(ref __List_PackSpecOperationType, __Create_List_PackSpecOperationType());
         }
+
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecOperationType>> __Create_List_PackSpecOperationType() => __List(() => PackSpecOperationType);
+
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.Dictionary<global::System.Guid, decimal>> __Dictionary_Guid_Decimal;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>> __List_Employee;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecOperationType>> __List_PackSpecOperationType;
     }
 }
 #pragma warning restore

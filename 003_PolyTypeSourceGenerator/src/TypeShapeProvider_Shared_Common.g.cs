@@ -31,5 +31,40 @@ namespace PolyType.SourceGenerator
                 ConstructorFactory = __CreateConstructor_Product,
             };
         }
+
+        private ITypeShape<global::Shared.Common.Entities.Product> __Product;
+
+        private IPropertyShape[] __CreateProperties_Product() => new IPropertyShape[]
+        {
+            new SourceGenPropertyShape<global::Shared.Common.Entities.Product, global::System.Guid>
+            {
+                Name = "Id",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.Product>)Product,
+                PropertyType = Guid,
+                Getter = static (ref global::Shared.Common.Entities.Product obj) => obj.Id,
+                Setter = static (ref global::Shared.Common.Entities.Product obj, global::System.Guid value) => obj.Id = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 0,
+            },
+            new SourceGenPropertyShape<global::Shared.Common.Entities.Product, string>
+            {
+                Name = "Name",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.Product>)Product,
+                PropertyType = String,
+                Getter = static (ref global::Shared.Common.Entities.Product obj) => obj.Name,
+                Setter = static (ref global::Shared.Common.Entities.Product obj, string value) => obj.Name = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 1,
+            },
+        };
+
+        private IConstructorShape __CreateConstructor_Product() => new SourceGenConstructorShape<global::Shared.Common.Entities.Product, EmptyArgumentState>
+        {
+            DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.Product>)Product,
+            DefaultConstructor = static () => new global::Shared.Common.Entities.Product(),
+            IsPublic = true,
+        };
     }
 }

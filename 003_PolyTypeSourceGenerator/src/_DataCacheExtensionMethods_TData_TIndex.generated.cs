@@ -9,8 +9,6 @@ namespace PolyType.SourceGenerator
     /// <summary>
     /// Provides type shapes for types in the <c>Shared.Common</c> assembly.
     /// </summary>
-    [ExcludeFromCodeCoverage]
-    [GeneratedCode("PolyType.SourceGenerator.PolyTypeGenerator", "1.2.1+ac6dc95871")]
     internal sealed partial class TypeShapeProvider_Shared_Common : global::PolyType.SourceGenModel.SourceGenTypeShapeProvider
     {
         public ITypeShape<global::Shared.Common.Entities.DocumentLineAllocation> DocumentLineAllocation => 
@@ -26,5 +24,73 @@ namespace PolyType.SourceGenerator
                 Provider = this,
             };
         }
+
+        private ITypeShape<global::Shared.Common.Entities.DocumentLineAllocation> __DocumentLineAllocation;
+
+        private IPropertyShape[] __CreateProperties_DocumentLineAllocation() => new IPropertyShape[]
+        {
+            new global::PolyType.SourceGenModel.SourceGenPropertyShape<global::Shared.Common.Entities.DocumentLineAllocation, global::System.Guid>
+            {
+                Name = "Id",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+                PropertyType = Guid,
+                Getter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj) => obj.Id,
+                Setter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj, global::System.Guid value) => obj.Id = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 0,
+            },
+            new global::PolyType.SourceGenModel.SourceGenPropertyShape<global::Shared.Common.Entities.DocumentLineAllocation, global::System.Guid>
+            {
+                Name = "DocumentLineId",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+                PropertyType = Guid,
+                Getter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj) => obj.DocumentLineId,
+                Setter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj, global::System.Guid value) => obj.DocumentLineId = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 1,
+            },
+            new global::PolyType.SourceGenModel.SourceGenPropertyShape<global::Shared.Common.Entities.DocumentLineAllocation, global::System.Guid>
+            {
+                Name = "ProductId",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+                PropertyType = Guid,
+                Getter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj) => obj.ProductId,
+                Setter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj, global::System.Guid value) => obj.ProductId = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 2,
+            },
+            new global::PolyType.SourceGenModel.SourceGenPropertyShape<global::Shared.Common.Entities.DocumentLineAllocation, global::Shared.Common.Entities.Product>
+            {
+                Name = "Product",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+                PropertyType = Product,
+                Getter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj) => obj.Product,
+                Setter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj, global::Shared.Common.Entities.Product value) => obj.Product = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 3,
+            },
+            new global::PolyType.SourceGenModel.SourceGenPropertyShape<global::Shared.Common.Entities.DocumentLineAllocation, decimal>
+            {
+                Name = "Quantity",
+                DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+                PropertyType = Decimal,
+                Getter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj) => obj.Quantity,
+                Setter = static (ref global::Shared.Common.Entities.DocumentLineAllocation obj, decimal value) => obj.Quantity = value,
+                IsGetterPublic = true,
+                IsSetterPublic = true,
+                Position = 4,
+            },
+        };
+
+        private IConstructorShape __CreateConstructor_DocumentLineAllocation() => new global::PolyType.SourceGenModel.SourceGenConstructorShape<global::Shared.Common.Entities.DocumentLineAllocation, global::PolyType.SourceGenModel.EmptyArgumentState>
+        {
+            DeclaringType = (IObjectTypeShape<global::Shared.Common.Entities.DocumentLineAllocation>)DocumentLineAllocation,
+            DefaultConstructor = static () => new global::Shared.Common.Entities.DocumentLineAllocation(),
+            IsPublic = true,
+        };
     }
 }

@@ -1,0 +1,4 @@
+namespace Shared.Common.Dtos
+{
+    public class SemanticVersionDto { }
+}

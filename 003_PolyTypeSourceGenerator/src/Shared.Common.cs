@@ -1,0 +1,5 @@
+namespace Shared.Common
+{
+    public class PaginatedResult<T> { }
+    public class SerializableOrderCriterion { }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Interfaces
+{
+    public class AuthLoginResult { }
+    public interface IApiHub { }
+    public class SaveManyResult { }
+}
