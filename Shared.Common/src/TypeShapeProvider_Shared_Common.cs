@@ -24,8 +24,7 @@ namespace PolyType.SourceGenerator
             // first, its instance is returned and the local one is dropped. So every caller gets
             // the same shape object. Under a race, the create method can still run more than once.
             // That is harmless only while creating a shape has no side effects beyond allocation.
-            T result = global::System.Threading.Interlocked.CompareExchange(ref field, value, null) ?? value;
-            return result;
+            return global::System.Threading.Interlocked.CompareExchange(ref field, value, null) ?? value;
         }
 
         /// <summary>
