@@ -1,4 +1,3 @@
-#nullable disable
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
 
 using System;
